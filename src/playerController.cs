@@ -6,6 +6,9 @@ using UnityEngine;
 /// </summary>
 public partial class playerController : MonoBehaviour {
 
+	/// The player object that this script moves, set from outside.
+	public GameObject playerObject;
+
 	void Start () {}
 
 	void Update () {
