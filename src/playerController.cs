@@ -4,7 +4,7 @@ using UnityEngine;
 /// The main script used to control the player object, using the "Up", "Left", "Right", and "Down" keys to
 /// move the player object around.
 /// </summary>
-public partial class playerController : MonoBehaviour {
+public class playerController : MonoBehaviour {
 
 	/// The player object that this script moves, set from outside.
 	public GameObject playerObject;
